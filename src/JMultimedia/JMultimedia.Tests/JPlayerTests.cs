@@ -119,6 +119,16 @@ namespace JMultimedia.Tests
         }
 
         [Fact]
+        public void Snapshot_HandsTheCallersPathToTheEngine()
+        {
+            Open();
+            string path = Path.Combine(Path.GetTempPath(), "jplayer_snapshot.jpg");
+
+            Assert.Equal(1, player.Snapshot(path));
+            Assert.Equal(new[] { "Snapshot(" + path + ")" }, EngineCalls());
+        }
+
+        [Fact]
         public void Osd_ModesAndMenuItemsSwitchTheEngineOsd_ModeZeroDoesNothing()
         {
             Open();

@@ -162,7 +162,7 @@ namespace JMultimedia
             {
                 return 0;
             }
-            _player_3_0_handler?.Snapshot("");
+            _player_3_0_handler?.Snapshot(path);
             return 1;
         }
 
