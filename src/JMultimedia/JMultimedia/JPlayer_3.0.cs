@@ -260,48 +260,48 @@ namespace JMultimedia
 
         public delegate void UpdateOffset(short x, short y);
         private short pan;
-        private short title;
+        private short tilt;
 
         private void buttonFineTuningUp_Click(object sender, EventArgs e)
         {
 	        pan = 1;
-	        OnUpdateOffset?.Invoke(title, pan);
+	        OnUpdateOffset?.Invoke(tilt, pan);
 	        ResetPanTilt();
         }
 
         private void buttonFineTuningDown_Click(object sender, EventArgs e)
         {
 	        pan = -1;
-	        OnUpdateOffset?.Invoke(title,pan);
+	        OnUpdateOffset?.Invoke(tilt,pan);
 	        ResetPanTilt();
         }
 
         private void buttonFineTuningLeft_Click(object sender, EventArgs e)
         {
-	        title = -1;
-	        OnUpdateOffset?.Invoke(title, pan);
+	        tilt = -1;
+	        OnUpdateOffset?.Invoke(tilt, pan);
 	        ResetPanTilt();
         }
 
         private void buttonFineTuningRight_Click(object sender, EventArgs e)
         {
-	        title = 1;
-	        OnUpdateOffset?.Invoke(title, pan);
+	        tilt = 1;
+	        OnUpdateOffset?.Invoke(tilt, pan);
 	        ResetPanTilt();
         }
 
         private void buttonFineTuningZero_Click(object sender, EventArgs e)
         {
 	        pan = 255;
-	        title = 255;
-	        OnUpdateOffset?.Invoke(title, pan);
+	        tilt = 255;
+	        OnUpdateOffset?.Invoke(tilt, pan);
             ResetPanTilt();
         }
 
         private void ResetPanTilt()
         {
 	        pan = 0;
-	        title = 0;
+	        tilt = 0;
         }
 
         public void SetOffsetView(bool visible)
