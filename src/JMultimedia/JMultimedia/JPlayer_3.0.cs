@@ -21,9 +21,9 @@ namespace JMultimedia
 
         ~JPlayer_3_0()
         {
-            if (_isLoadFinish && _player_3_0_handler != null)
+            if (_isLoadFinish && _player != null)
             {
-               _player_3_0_handler.Dispose(); 
+               _player.Dispose(); 
             }
         }
 
@@ -35,10 +35,10 @@ namespace JMultimedia
 
         public Int32 Open(string hdIp, UInt16 hdPort, string sdIp, UInt16 sdPort)
         {
-            if (_player_3_0_handler != null)
+            if (_player != null)
             {
-                _player_3_0_handler.Dispose();
-                _player_3_0_handler = null;
+                _player.Dispose();
+                _player = null;
             }
 
             JAVEngineMW.Player.InitParameter init_param = new JAVEngineMW.Player.InitParameter
@@ -72,7 +72,7 @@ namespace JMultimedia
                 ar_isvisible = false
             };
 
-            _player_3_0_handler = new JAVEngineMW.Player(init_param);
+            _player = new JAVEngineMW.Player(init_param);
             GCHandle handle_object = GCHandle.Alloc(init_param);
             _isLoadFinish = true;
             return 1;
@@ -107,13 +107,13 @@ namespace JMultimedia
         private int openErrorCode = (int)-1;
         public void Close()
         {
-            if (_player_3_0_handler != null)
+            if (_player != null)
             {
                 if (openErrorCode != -1)
                 {
-                    _player_3_0_handler?.Dispose();
+                    _player?.Dispose();
                 }
-                _player_3_0_handler = null;
+                _player = null;
             }
             _isLoadFinish = false;
         }
@@ -123,7 +123,7 @@ namespace JMultimedia
             var graphics = System.Drawing.Graphics.FromHwnd(this.Handle);
             var ratio = (graphics.DpiX / 96.0f)+0.2;
             if (_isLoadFinish)
-                _player_3_0_handler?.WindowResize((int)(this.Width * ratio), (int)(this.Height * ratio));
+                _player?.WindowResize((int)(this.Width * ratio), (int)(this.Height * ratio));
         }
 
         private void JPlayer_SizeChanged(object sender, EventArgs e)
@@ -131,7 +131,7 @@ namespace JMultimedia
             var graphics = System.Drawing.Graphics.FromHwnd(this.Handle);
             var ratio = (graphics.DpiX / 96.0f);
             if (_isLoadFinish)
-                _player_3_0_handler?.WindowResize((int)(this.Width * ratio), (int)(this.Height * ratio));
+                _player?.WindowResize((int)(this.Width * ratio), (int)(this.Height * ratio));
         }
 
         public int Flush()
@@ -140,7 +140,7 @@ namespace JMultimedia
             {
                 return 0;
             }
-            _player_3_0_handler?.Flush();
+            _player?.Flush();
             return 1;
         }
 
@@ -152,7 +152,7 @@ namespace JMultimedia
                 return 0;
             }
             _defoggingOnoff = _defoggingOnoff == true ? false : true;
-            _player_3_0_handler?.DefoggingSwitch(_defoggingOnoff);
+            _player?.DefoggingSwitch(_defoggingOnoff);
             return 1;
         }
 
@@ -162,7 +162,7 @@ namespace JMultimedia
             {
                 return 0;
             }
-            _player_3_0_handler?.Snapshot(path);
+            _player?.Snapshot(path);
             return 1;
         }
 
@@ -178,13 +178,13 @@ namespace JMultimedia
                     case 0:
                         break;
                     case 1:
-                        _player_3_0_handler?.OsdSwitch(JAVEngineMW.OSDOperator.OPEN_ALL);
+                        _player?.OsdSwitch(JAVEngineMW.OSDOperator.OPEN_ALL);
                         break;
                     case 2:
-                        _player_3_0_handler?.OsdSwitch(JAVEngineMW.OSDOperator.OPEN_MIN);
+                        _player?.OsdSwitch(JAVEngineMW.OSDOperator.OPEN_MIN);
                         break;
                     case 3:
-                        _player_3_0_handler?.OsdSwitch(JAVEngineMW.OSDOperator.CLOSE_ALL);
+                        _player?.OsdSwitch(JAVEngineMW.OSDOperator.CLOSE_ALL);
                         break;
                 }
             return 1;
@@ -202,13 +202,13 @@ namespace JMultimedia
             {
                 return;
             }
-            _player_3_0_handler?.MouseMove(mousePrevPoint.X, mousePrevPoint.Y, e.X, e.Y);
+            _player?.MouseMove(mousePrevPoint.X, mousePrevPoint.Y, e.X, e.Y);
             mousePrevPoint = e.Location;
         }
 
         private void flushToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            _player_3_0_handler?.Flush();
+            _player?.Flush();
         }
 
         private void JPlayer_MouseDown(object sender, MouseEventArgs e)
@@ -235,7 +235,7 @@ namespace JMultimedia
             {
                 return;
             }
-            _player_3_0_handler?.MouseWheel(e.Delta / 8 / 15, e.X, e.Y);
+            _player?.MouseWheel(e.Delta / 8 / 15, e.X, e.Y);
         }
 
         private void openURLToolStripMenuItem_Click(object sender, EventArgs e)
@@ -246,7 +246,7 @@ namespace JMultimedia
             }
         }
 
-        Player _player_3_0_handler;
+        Player _player;
         public UpdateUri OnupdateUri;
         public UpdateOffset OnUpdateOffset;
         public delegate void UpdateUri(string hdUri,UInt16 hdPort, string sdUri, UInt16 sdPort);
