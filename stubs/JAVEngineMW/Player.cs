@@ -15,9 +15,9 @@ namespace JAVEngineMW
 
     public delegate void OpenCallback(ErrorCode error_code, IntPtr desc, IntPtr user_data);
     public delegate void ErrorHandler(ErrorCode error_code, IntPtr desc, IntPtr user_data);
-    public delegate void AdditionalDataCallback(IntPtr data, UInt16 size, Int32 protocal_version, IntPtr user_data);
+    public delegate void AdditionalDataCallback(IntPtr data, UInt16 size, Int32 protocol_version, IntPtr user_data);
     public delegate void StopCallback(IntPtr user_data);
-    public delegate void SnapshotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocal_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data);
+    public delegate void SnapshotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocol_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data);
 
     public class Player
     {

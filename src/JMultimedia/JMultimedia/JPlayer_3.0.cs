@@ -78,11 +78,11 @@ namespace JMultimedia
             return 1;
         }
 
-        private void HDSnapShotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocal_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data)
+        private void HDSnapShotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocol_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data)
         {
         }
 
-        private void SDSnapShotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocal_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data)
+        private void SDSnapShotDataCallback(IntPtr sei_data, UInt16 sei_size, Int32 protocol_version, IntPtr rgb_data, Int32 width, Int32 height, IntPtr user_data)
         {
         }
 
@@ -90,18 +90,18 @@ namespace JMultimedia
         {
         }
 
-        void ErrorHandler(JAVEngineMW.ErrorCode erroc, IntPtr desc, IntPtr user_data)
+        void ErrorHandler(JAVEngineMW.ErrorCode error_code, IntPtr desc, IntPtr user_data)
         {
 
         }
 
-        private void AdditionalDataCallback(IntPtr data, UInt16 size, Int32 protocal_version, IntPtr user_data)
+        private void AdditionalDataCallback(IntPtr data, UInt16 size, Int32 protocol_version, IntPtr user_data)
         {
         }
 
-        void OpenCallback(JAVEngineMW.ErrorCode erroc, IntPtr desc, IntPtr user_data)
+        void OpenCallback(JAVEngineMW.ErrorCode error_code, IntPtr desc, IntPtr user_data)
         {
-            openErrorCode = (int)erroc;
+            openErrorCode = (int)error_code;
         }
 
         private int openErrorCode = (int)-1;
