@@ -73,7 +73,7 @@ namespace JMultimedia
             };
 
             _player = new JAVEngineMW.Player(init_param);
-            GCHandle handle_object = GCHandle.Alloc(init_param);
+            GCHandle.Alloc(init_param);
             _isLoadFinish = true;
             return 1;
         }
@@ -104,7 +104,7 @@ namespace JMultimedia
             openErrorCode = (int)error_code;
         }
 
-        private int openErrorCode = (int)-1;
+        private int openErrorCode = -1;
         public void Close()
         {
             if (_player != null)
@@ -151,7 +151,7 @@ namespace JMultimedia
             {
                 return 0;
             }
-            _defoggingOnoff = _defoggingOnoff == true ? false : true;
+            _defoggingOnoff = !_defoggingOnoff;
             _player?.DefoggingSwitch(_defoggingOnoff);
             return 1;
         }
