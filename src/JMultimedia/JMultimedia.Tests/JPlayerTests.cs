@@ -207,9 +207,9 @@ namespace JMultimedia.Tests
             List<string> offsets = new List<string>();
             player.OnUpdateOffset = (x, y) => offsets.Add(x + "," + y);
 
-            foreach (string panel in new[] { "groupBox11", "groupBox1" })
+            foreach (string panel in new[] { "groupBoxFineTuning", "groupBoxFineTuningLarge" })
             {
-                player.SetControlSize(panel == "groupBox11" ? 0 : 1);
+                player.SetControlSize(panel == "groupBoxFineTuning" ? 0 : 1);
                 ButtonOf(player, "微调").PerformClick();
                 foreach (string text in new[] { "↑", "↓", "←", "→", "重置" })
                 {
@@ -224,8 +224,8 @@ namespace JMultimedia.Tests
         [Fact]
         public void FineTuningButton_TogglesTheSmallPanelInModeZero_AndTheLargeOneInModeOne()
         {
-            Control small = player.Controls["groupBox11"];
-            Control large = player.Controls["groupBox1"];
+            Control small = player.Controls["groupBoxFineTuning"];
+            Control large = player.Controls["groupBoxFineTuningLarge"];
             Button visible = ButtonOf(player, "微调");
 
             visible.PerformClick();

@@ -37,22 +37,22 @@ namespace JMultimedia
             this.OpenAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MidOpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CloseallToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.groupBoxFineTuning = new System.Windows.Forms.GroupBox();
             this.buttonFineTuningRight = new System.Windows.Forms.Button();
             this.buttonFineTuningLeft = new System.Windows.Forms.Button();
             this.buttonFineTuningZero = new System.Windows.Forms.Button();
             this.buttonFineTuningDown = new System.Windows.Forms.Button();
             this.buttonFineTuningUp = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
+            this.groupBoxFineTuningLarge = new System.Windows.Forms.GroupBox();
+            this.buttonFineTuningLargeRight = new System.Windows.Forms.Button();
+            this.buttonFineTuningLargeLeft = new System.Windows.Forms.Button();
+            this.buttonFineTuningLargeZero = new System.Windows.Forms.Button();
+            this.buttonFineTuningLargeDown = new System.Windows.Forms.Button();
+            this.buttonFineTuningLargeUp = new System.Windows.Forms.Button();
             this.btnVisible = new System.Windows.Forms.Button();
             this.contextMenuStrip1.SuspendLayout();
-            this.groupBox11.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxFineTuning.SuspendLayout();
+            this.groupBoxFineTuningLarge.SuspendLayout();
             this.SuspendLayout();
             // 
             // contextMenuStrip1
@@ -118,24 +118,24 @@ namespace JMultimedia
             this.CloseallToolStripMenuItem.Text = "关闭";
             this.CloseallToolStripMenuItem.Click += new System.EventHandler(this.CloseallToolStripMenuItem_Click);
             // 
-            // groupBox11
+            // groupBoxFineTuning
             // 
-            this.groupBox11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.groupBox11.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.groupBox11.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox11.Controls.Add(this.buttonFineTuningRight);
-            this.groupBox11.Controls.Add(this.buttonFineTuningLeft);
-            this.groupBox11.Controls.Add(this.buttonFineTuningZero);
-            this.groupBox11.Controls.Add(this.buttonFineTuningDown);
-            this.groupBox11.Controls.Add(this.buttonFineTuningUp);
-            this.groupBox11.Font = new System.Drawing.Font("宋体", 10F);
-            this.groupBox11.Location = new System.Drawing.Point(4, 211);
-            this.groupBox11.MaximumSize = new System.Drawing.Size(98, 124);
-            this.groupBox11.MinimumSize = new System.Drawing.Size(98, 124);
-            this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(98, 124);
-            this.groupBox11.TabIndex = 34;
-            this.groupBox11.TabStop = false;
+            this.groupBoxFineTuning.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBoxFineTuning.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBoxFineTuning.BackColor = System.Drawing.Color.Transparent;
+            this.groupBoxFineTuning.Controls.Add(this.buttonFineTuningRight);
+            this.groupBoxFineTuning.Controls.Add(this.buttonFineTuningLeft);
+            this.groupBoxFineTuning.Controls.Add(this.buttonFineTuningZero);
+            this.groupBoxFineTuning.Controls.Add(this.buttonFineTuningDown);
+            this.groupBoxFineTuning.Controls.Add(this.buttonFineTuningUp);
+            this.groupBoxFineTuning.Font = new System.Drawing.Font("宋体", 10F);
+            this.groupBoxFineTuning.Location = new System.Drawing.Point(4, 211);
+            this.groupBoxFineTuning.MaximumSize = new System.Drawing.Size(98, 124);
+            this.groupBoxFineTuning.MinimumSize = new System.Drawing.Size(98, 124);
+            this.groupBoxFineTuning.Name = "groupBoxFineTuning";
+            this.groupBoxFineTuning.Size = new System.Drawing.Size(98, 124);
+            this.groupBoxFineTuning.TabIndex = 34;
+            this.groupBoxFineTuning.TabStop = false;
             // 
             // buttonFineTuningRight
             // 
@@ -192,82 +192,82 @@ namespace JMultimedia
             this.buttonFineTuningUp.UseVisualStyleBackColor = true;
             this.buttonFineTuningUp.Click += new System.EventHandler(this.buttonFineTuningUp_Click);
             // 
-            // groupBox1
+            // groupBoxFineTuningLarge
             // 
-            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.groupBox1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.groupBox1.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox1.Controls.Add(this.button1);
-            this.groupBox1.Controls.Add(this.button2);
-            this.groupBox1.Controls.Add(this.button3);
-            this.groupBox1.Controls.Add(this.button4);
-            this.groupBox1.Controls.Add(this.button5);
-            this.groupBox1.Font = new System.Drawing.Font("宋体", 15F);
-            this.groupBox1.Location = new System.Drawing.Point(3, 87);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(196, 248);
-            this.groupBox1.TabIndex = 36;
-            this.groupBox1.TabStop = false;
+            this.groupBoxFineTuningLarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBoxFineTuningLarge.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBoxFineTuningLarge.BackColor = System.Drawing.Color.Transparent;
+            this.groupBoxFineTuningLarge.Controls.Add(this.buttonFineTuningLargeRight);
+            this.groupBoxFineTuningLarge.Controls.Add(this.buttonFineTuningLargeLeft);
+            this.groupBoxFineTuningLarge.Controls.Add(this.buttonFineTuningLargeZero);
+            this.groupBoxFineTuningLarge.Controls.Add(this.buttonFineTuningLargeDown);
+            this.groupBoxFineTuningLarge.Controls.Add(this.buttonFineTuningLargeUp);
+            this.groupBoxFineTuningLarge.Font = new System.Drawing.Font("宋体", 15F);
+            this.groupBoxFineTuningLarge.Location = new System.Drawing.Point(3, 87);
+            this.groupBoxFineTuningLarge.Name = "groupBoxFineTuningLarge";
+            this.groupBoxFineTuningLarge.Size = new System.Drawing.Size(196, 248);
+            this.groupBoxFineTuningLarge.TabIndex = 36;
+            this.groupBoxFineTuningLarge.TabStop = false;
             // 
-            // button1
+            // buttonFineTuningLargeRight
             // 
-            this.button1.Font = new System.Drawing.Font("宋体", 15F);
-            this.button1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button1.Location = new System.Drawing.Point(123, 70);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(50, 50);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "→";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.buttonFineTuningRight_Click);
+            this.buttonFineTuningLargeRight.Font = new System.Drawing.Font("宋体", 15F);
+            this.buttonFineTuningLargeRight.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonFineTuningLargeRight.Location = new System.Drawing.Point(123, 70);
+            this.buttonFineTuningLargeRight.Name = "buttonFineTuningLargeRight";
+            this.buttonFineTuningLargeRight.Size = new System.Drawing.Size(50, 50);
+            this.buttonFineTuningLargeRight.TabIndex = 0;
+            this.buttonFineTuningLargeRight.Text = "→";
+            this.buttonFineTuningLargeRight.UseVisualStyleBackColor = true;
+            this.buttonFineTuningLargeRight.Click += new System.EventHandler(this.buttonFineTuningRight_Click);
             // 
-            // button2
+            // buttonFineTuningLargeLeft
             // 
-            this.button2.Font = new System.Drawing.Font("宋体", 15F);
-            this.button2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button2.Location = new System.Drawing.Point(11, 70);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(50, 50);
-            this.button2.TabIndex = 0;
-            this.button2.Text = "←";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.buttonFineTuningLeft_Click);
+            this.buttonFineTuningLargeLeft.Font = new System.Drawing.Font("宋体", 15F);
+            this.buttonFineTuningLargeLeft.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonFineTuningLargeLeft.Location = new System.Drawing.Point(11, 70);
+            this.buttonFineTuningLargeLeft.Name = "buttonFineTuningLargeLeft";
+            this.buttonFineTuningLargeLeft.Size = new System.Drawing.Size(50, 50);
+            this.buttonFineTuningLargeLeft.TabIndex = 0;
+            this.buttonFineTuningLargeLeft.Text = "←";
+            this.buttonFineTuningLargeLeft.UseVisualStyleBackColor = true;
+            this.buttonFineTuningLargeLeft.Click += new System.EventHandler(this.buttonFineTuningLeft_Click);
             // 
-            // button3
+            // buttonFineTuningLargeZero
             // 
-            this.button3.Font = new System.Drawing.Font("宋体", 15F);
-            this.button3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button3.Location = new System.Drawing.Point(43, 187);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(85, 37);
-            this.button3.TabIndex = 0;
-            this.button3.Text = "重置";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.buttonFineTuningZero_Click);
+            this.buttonFineTuningLargeZero.Font = new System.Drawing.Font("宋体", 15F);
+            this.buttonFineTuningLargeZero.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonFineTuningLargeZero.Location = new System.Drawing.Point(43, 187);
+            this.buttonFineTuningLargeZero.Name = "buttonFineTuningLargeZero";
+            this.buttonFineTuningLargeZero.Size = new System.Drawing.Size(85, 37);
+            this.buttonFineTuningLargeZero.TabIndex = 0;
+            this.buttonFineTuningLargeZero.Text = "重置";
+            this.buttonFineTuningLargeZero.UseVisualStyleBackColor = true;
+            this.buttonFineTuningLargeZero.Click += new System.EventHandler(this.buttonFineTuningZero_Click);
             // 
-            // button4
+            // buttonFineTuningLargeDown
             // 
-            this.button4.Font = new System.Drawing.Font("宋体", 15F);
-            this.button4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button4.Location = new System.Drawing.Point(67, 118);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(50, 50);
-            this.button4.TabIndex = 0;
-            this.button4.Text = "↓";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.buttonFineTuningDown_Click);
+            this.buttonFineTuningLargeDown.Font = new System.Drawing.Font("宋体", 15F);
+            this.buttonFineTuningLargeDown.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonFineTuningLargeDown.Location = new System.Drawing.Point(67, 118);
+            this.buttonFineTuningLargeDown.Name = "buttonFineTuningLargeDown";
+            this.buttonFineTuningLargeDown.Size = new System.Drawing.Size(50, 50);
+            this.buttonFineTuningLargeDown.TabIndex = 0;
+            this.buttonFineTuningLargeDown.Text = "↓";
+            this.buttonFineTuningLargeDown.UseVisualStyleBackColor = true;
+            this.buttonFineTuningLargeDown.Click += new System.EventHandler(this.buttonFineTuningDown_Click);
             // 
-            // button5
+            // buttonFineTuningLargeUp
             // 
-            this.button5.Font = new System.Drawing.Font("宋体", 15F);
-            this.button5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button5.Location = new System.Drawing.Point(67, 20);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(50, 50);
-            this.button5.TabIndex = 0;
-            this.button5.Text = "↑";
-            this.button5.UseVisualStyleBackColor = false;
-            this.button5.Click += new System.EventHandler(this.buttonFineTuningUp_Click);
+            this.buttonFineTuningLargeUp.Font = new System.Drawing.Font("宋体", 15F);
+            this.buttonFineTuningLargeUp.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonFineTuningLargeUp.Location = new System.Drawing.Point(67, 20);
+            this.buttonFineTuningLargeUp.Name = "buttonFineTuningLargeUp";
+            this.buttonFineTuningLargeUp.Size = new System.Drawing.Size(50, 50);
+            this.buttonFineTuningLargeUp.TabIndex = 0;
+            this.buttonFineTuningLargeUp.Text = "↑";
+            this.buttonFineTuningLargeUp.UseVisualStyleBackColor = false;
+            this.buttonFineTuningLargeUp.Click += new System.EventHandler(this.buttonFineTuningUp_Click);
             // 
             // btnVisible
             // 
@@ -287,8 +287,8 @@ namespace JMultimedia
             this.BackColor = System.Drawing.Color.DarkGray;
             this.ContextMenuStrip = this.contextMenuStrip1;
             this.Controls.Add(this.btnVisible);
-            this.Controls.Add(this.groupBox11);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBoxFineTuning);
+            this.Controls.Add(this.groupBoxFineTuningLarge);
             this.Name = "JPlayer_3_0";
             this.Size = new System.Drawing.Size(748, 371);
             this.Load += new System.EventHandler(this.JPlayer_Load);
@@ -298,8 +298,8 @@ namespace JMultimedia
             this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.JPlayer_MouseUp);
             this.Resize += new System.EventHandler(this.JPlayer_Resize);
             this.contextMenuStrip1.ResumeLayout(false);
-            this.groupBox11.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
+            this.groupBoxFineTuning.ResumeLayout(false);
+            this.groupBoxFineTuningLarge.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -309,19 +309,19 @@ namespace JMultimedia
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem openURLToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem defoggingToolStripMenuItem;
-        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.GroupBox groupBoxFineTuning;
         private System.Windows.Forms.Button buttonFineTuningRight;
         private System.Windows.Forms.Button buttonFineTuningLeft;
         private System.Windows.Forms.Button buttonFineTuningZero;
         private System.Windows.Forms.Button buttonFineTuningDown;
         private System.Windows.Forms.Button buttonFineTuningUp;
         private System.Windows.Forms.ToolStripMenuItem flushToolStripMenuItem;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.GroupBox groupBoxFineTuningLarge;
+        private System.Windows.Forms.Button buttonFineTuningLargeRight;
+        private System.Windows.Forms.Button buttonFineTuningLargeLeft;
+        private System.Windows.Forms.Button buttonFineTuningLargeZero;
+        private System.Windows.Forms.Button buttonFineTuningLargeDown;
+        private System.Windows.Forms.Button buttonFineTuningLargeUp;
         private System.Windows.Forms.ToolStripMenuItem oSD模式ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem OpenAllToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MidOpenToolStripMenuItem;

@@ -16,7 +16,7 @@ namespace JMultimedia
             // 设置Form实例的AutoScaleMode属性
             this.AutoScaleMode = AutoScaleMode.Dpi;
             this.MouseWheel += new MouseEventHandler(JPlayer_MouseWheel);
-            this.groupBox11.BackColor = Color.Transparent;
+            this.groupBoxFineTuning.BackColor = Color.Transparent;
         }
 
         ~JPlayer_3_0()
@@ -29,8 +29,8 @@ namespace JMultimedia
 
         private void JPlayer_Load(object sender, EventArgs e)
         {
-            groupBox1.Visible = false;
-            groupBox11.Visible = false;
+            groupBoxFineTuningLarge.Visible = false;
+            groupBoxFineTuning.Visible = false;
         }
 
         public Int32 Open(string hdIp, UInt16 hdPort, string sdIp, UInt16 sdPort)
@@ -306,7 +306,7 @@ namespace JMultimedia
 
         public void SetOffsetView(bool visible)
         {
-	        groupBox11.Visible = visible;
+	        groupBoxFineTuning.Visible = visible;
         }
 
         public void SetControlSize(int mode = 0)
@@ -314,18 +314,18 @@ namespace JMultimedia
 	        switch(mode)
 	        {
 	        case 0:
-		        groupBox1.Visible = false;
-		        groupBox11.Visible = false;
+		        groupBoxFineTuningLarge.Visible = false;
+		        groupBoxFineTuning.Visible = false;
 		        break;
 	        case 1:
-		        groupBox1.Visible = false;
-		        groupBox11.Visible = false;
+		        groupBoxFineTuningLarge.Visible = false;
+		        groupBoxFineTuning.Visible = false;
 
-		        groupBox11.FlatStyle = FlatStyle.Flat;
-		        groupBox11.BackColor = System.Drawing.Color.Transparent;
+		        groupBoxFineTuning.FlatStyle = FlatStyle.Flat;
+		        groupBoxFineTuning.BackColor = System.Drawing.Color.Transparent;
 
-                button5.FlatStyle = FlatStyle.Flat;
-                button5.BackColor = System.Drawing.Color.Transparent;
+                buttonFineTuningLargeUp.FlatStyle = FlatStyle.Flat;
+                buttonFineTuningLargeUp.BackColor = System.Drawing.Color.Transparent;
                 break;
 	        }
 	        visibleMode = mode;
@@ -353,10 +353,10 @@ namespace JMultimedia
 	        switch (visibleMode)
 	        {
 	        case 0:
-		        groupBox11.Visible = !groupBox11.Visible;
+		        groupBoxFineTuning.Visible = !groupBoxFineTuning.Visible;
                 break;
 	        case 1:
-		        groupBox1.Visible = !groupBox1.Visible;
+		        groupBoxFineTuningLarge.Visible = !groupBoxFineTuningLarge.Visible;
                 break;
 	        }
         }
